@@ -240,7 +240,7 @@ public class IUIWidget : MonoBehaviour
         Button _button = this.GetChildComponent<Button>( szName );
         if ( _button )
         {
-            _button.enabled = disibled;
+            _button.enabled = !disibled;
         }
     }
 

@@ -1,0 +1,39 @@
+// A plain stand-in for the Unity engine (not the engine): Resources.Load reads the files of the
+// Resources folder beside the running assembly instead of a built asset bundle.
+using System;
+using System.IO;
+
+namespace UnityEngine
+{
+    public static class Resources
+    {
+        /// <summary>
+        /// The file whose path under Resources, without its extension, is `path`: a .txt file as a
+        /// TextAsset, a .png file as a Texture2D sized from its header. Null where there is none.
+        /// </summary>
+        public static T Load<T>(string path) where T : Object
+        {
+            string file = Path.Combine(AppContext.BaseDirectory, "Resources", path);
+            if (File.Exists(file + ".txt"))
+            {
+                return new TextAsset(File.ReadAllText(file + ".txt")) as T;
+            }
+            if (File.Exists(file + ".png"))
+            {
+                // Width and height stand big-endian at bytes 16 and 20, in the IHDR chunk.
+                byte[] header = new byte[24];
+                using (FileStream stream = File.OpenRead(file + ".png"))
+                {
+                    stream.ReadExactly(header, 0, header.Length);
+                }
+                return new Texture2D(ReadInt32(header, 16), ReadInt32(header, 20)) as T;
+            }
+            return null;
+        }
+
+        private static int ReadInt32(byte[] bytes, int offset)
+        {
+            return (bytes[offset] << 24) | (bytes[offset + 1] << 16) | (bytes[offset + 2] << 8) | bytes[offset + 3];
+        }
+    }
+}
