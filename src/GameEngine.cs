@@ -49,7 +49,7 @@ public class GameEngine
     {
         if (listeners.ContainsKey(evt.type))
         {
-            foreach (var listener in listeners[evt.type].ToArray())
+            foreach (var listener in listeners[evt.type])
             {
                 listener(evt);
             }

@@ -120,15 +120,8 @@ namespace UnityEngine
 
         public void SetParent(Transform newParent)
         {
-            if (parent != null)
-            {
-                parent.children.Remove(this);
-            }
             parent = newParent;
-            if (newParent != null)
-            {
-                newParent.children.Add(this);
-            }
+            newParent.children.Add(this);
         }
     }
 
