@@ -24,14 +24,6 @@ public class LangProxy : MonoBehaviour
             }
         }
         string text;
-        if (!table.TryGetValue(key, out text))
-        {
-            text = key;
-        }
-        if (args != null && args.Length > 0)
-        {
-            text = string.Format(text, args);
-        }
-        return text;
+        return table.TryGetValue(key, out text) ? text : key;
     }
 }

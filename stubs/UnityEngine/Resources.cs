@@ -1,6 +1,7 @@
 // A plain stand-in for the Unity engine (not the engine): Resources.Load reads the files of the
 // Resources folder beside the running assembly instead of a built asset bundle.
 using System;
+using System.Buffers.Binary;
 using System.IO;
 
 namespace UnityEngine
@@ -26,14 +27,10 @@ namespace UnityEngine
                 {
                     stream.ReadExactly(header, 0, header.Length);
                 }
-                return new Texture2D(ReadInt32(header, 16), ReadInt32(header, 20)) as T;
+                return new Texture2D(BinaryPrimitives.ReadInt32BigEndian(header.AsSpan(16)),
+                    BinaryPrimitives.ReadInt32BigEndian(header.AsSpan(20))) as T;
             }
             return null;
-        }
-
-        private static int ReadInt32(byte[] bytes, int offset)
-        {
-            return (bytes[offset] << 24) | (bytes[offset + 1] << 16) | (bytes[offset + 2] << 8) | bytes[offset + 3];
         }
     }
 }
