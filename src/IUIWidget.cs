@@ -10,7 +10,7 @@ public class IUIWidget : MonoBehaviour
     /// <summary>
     /// True only while the panel is on top, the opposite of CanShowingTop.
     /// </summary>
-    public bool CanShowingBehind { get { bool isBehind = true; return isShowingTop == isBehind; } }
+    public bool CanShowingBehind { get { return isShowingTop; } }
 
     //按钮或者子控件
     public Dictionary<string, GameObject> Child = new Dictionary<string, GameObject>();      
@@ -138,7 +138,7 @@ public class IUIWidget : MonoBehaviour
             return Child[szName].GetComponent<T>();
         }
         // Null when the name was never installed or the child has no T.
-        return (T)null;
+        return null;
     }
 
     //函数不是最优的方法
